@@ -620,7 +620,7 @@ namespace ASP {
             this.lblCollegeOD = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblCollegeOD";
-            @__ctrl.Text = "Batch";
+            @__ctrl.Text = "College";
             @__ctrl.CssClass = "font";
             return @__ctrl;
         }
@@ -672,6 +672,7 @@ namespace ASP {
             this.lblDegreeOD = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblDegreeOD";
+            @__ctrl.Text = "Degree";
             @__ctrl.CssClass = "font";
             return @__ctrl;
         }
@@ -697,6 +698,7 @@ namespace ASP {
             this.lblBranchOD = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblBranchOD";
+            @__ctrl.Text = "Branch";
             @__ctrl.CssClass = "font";
             return @__ctrl;
         }

@@ -532,6 +532,87 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlContent2(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.ScriptManager ScriptManager11 = this.@__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(ScriptManager11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <center>\r\n        <span style=\"color: Green; font-family: Book Antiqua; font-size: x-large; font-weight: bold;\">Student On Duty Details</span>\r\n    </center>\r\n    <br />\r\n    "));
+            System.Web.UI.UpdatePanel Upanel11 = this.@__BuildControlUpanel1();
+            @__parser.AddParsedSubObject(Upanel11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdatePanel Upanel21 = this.__BuildControlUpanel2();
+            @__parser.AddParsedSubObject(Upanel21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdatePanel Upanel31 = this.__BuildControlUpanel3();
+            @__parser.AddParsedSubObject(Upanel31);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdatePanel Upanel81 = this.__BuildControlUpanel8();
+            @__parser.AddParsedSubObject(Upanel81);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdatePanel upnlODStudDetails1 = this.__BuildControlupnlODStudDetails();
+            @__parser.AddParsedSubObject(upnlODStudDetails1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdatePanel upnlReasonDetails1 = this.__BuildControlupnlReasonDetails();
+            @__parser.AddParsedSubObject(upnlReasonDetails1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress11 = this.__BuildControlUpdateProgress1();
+            @__parser.AddParsedSubObject(UpdateProgress11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender11 = this.__BuildControlModalPopupExtender1();
+            @__parser.AddParsedSubObject(ModalPopupExtender11);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress21 = this.__BuildControlUpdateProgress2();
+            @__parser.AddParsedSubObject(UpdateProgress21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender21 = this.__BuildControlModalPopupExtender2();
+            @__parser.AddParsedSubObject(ModalPopupExtender21);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress31 = this.__BuildControlUpdateProgress3();
+            @__parser.AddParsedSubObject(UpdateProgress31);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender31 = this.__BuildControlModalPopupExtender3();
+            @__parser.AddParsedSubObject(ModalPopupExtender31);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress41 = this.__BuildControlUpdateProgress4();
+            @__parser.AddParsedSubObject(UpdateProgress41);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender41 = this.__BuildControlModalPopupExtender4();
+            @__parser.AddParsedSubObject(ModalPopupExtender41);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress51 = this.__BuildControlUpdateProgress5();
+            @__parser.AddParsedSubObject(UpdateProgress51);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender51 = this.__BuildControlModalPopupExtender5();
+            @__parser.AddParsedSubObject(ModalPopupExtender51);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.UpdateProgress UpdateProgress61 = this.__BuildControlUpdateProgress6();
+            @__parser.AddParsedSubObject(UpdateProgress61);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            AjaxControlToolkit.ModalPopupExtender ModalPopupExtender61 = this.__BuildControlModalPopupExtender6();
+            @__parser.AddParsedSubObject(ModalPopupExtender61);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(attendancemod_studentondutydetails_aspx @__ctrl) {
+            @__ctrl.Title = "Student On Duty Details";
+            @__ctrl.MasterPageFile = "~/AttendanceMOD/AttendanceSubSiteMaster.master";
+            this.InitializeCulture();
+            this.AddContentTemplate("head", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
+            this.AddContentTemplate("MainContent", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent2)));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.attendancemod_studentondutydetails_aspx.@__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.attendancemod_studentondutydetails_aspx.@__fileDependencies);
+            this.Request.ValidateInput();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__RenderContent1));
         }

@@ -25,6 +25,7 @@ namespace ASP {
             this.lblSemOD = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblSemOD";
+            @__ctrl.Text = "Sem";
             @__ctrl.CssClass = "font";
             return @__ctrl;
         }
@@ -646,6 +647,148 @@ namespace ASP {
             @__ctrl.ID = "lblstunmenote";
             @__ctrl.Visible = false;
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control60);
+            return @__ctrl;
+        }
+        
+        public void __DataBinding__control60(object sender, System.EventArgs e) {
+            System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
+            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Studentnote"), System.Globalization.CultureInfo.CurrentCulture);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control57(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                            "));
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControl__control58();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                            "));
+            System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControl__control59();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                            "));
+            System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControl__control60();
+            @__parser.AddParsedSubObject(__ctrl3);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                    "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control56() {
+            System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TemplateField();
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control57), null);
+            @__ctrl.HeaderText = "Student Name";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControl__control63() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "chkSelAll";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onclick", "SelLedgers(this)");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control62(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                        Select
+                                                                        "));
+            System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControl__control63();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                    "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox __BuildControl__control65() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "chkSelect";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control64(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                                        <center>
+                                                                            "));
+            System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControl__control65();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"</center>
+                                                                    "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TemplateField __BuildControl__control61() {
+            System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TemplateField();
+            @__ctrl.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control62));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control64), null);
+            @__ctrl.HeaderText = "Select";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control31(System.Web.UI.WebControls.DataControlFieldCollection __ctrl) {
+            System.Web.UI.WebControls.TemplateField @__ctrl1 = this.__BuildControl__control32();
+            __ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.TemplateField @__ctrl2 = this.__BuildControl__control38();
+            __ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.TemplateField @__ctrl3 = this.__BuildControl__control44();
+            __ctrl.Add(@__ctrl3);
+            System.Web.UI.WebControls.TemplateField @__ctrl4 = this.__BuildControl__control50();
+            __ctrl.Add(@__ctrl4);
+            System.Web.UI.WebControls.TemplateField @__ctrl5 = this.__BuildControl__control56();
+            __ctrl.Add(@__ctrl5);
+            System.Web.UI.WebControls.TemplateField @__ctrl6 = this.__BuildControl__control61();
+            __ctrl.Add(@__ctrl6);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.GridView __BuildControlgviewstudetails() {
+            System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.gviewstudetails = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "gviewstudetails";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(900D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
+            this.__BuildControl__control31(@__ctrl.Columns);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control29(System.Web.UI.Control __ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                    "));
+            System.Web.UI.WebControls.GridView __ctrl1 = this.__BuildControlgviewstudetails();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
+                                                "));
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.UpdatePanel __BuildControlupd2() {
+            System.Web.UI.UpdatePanel @__ctrl;
+            @__ctrl = new System.Web.UI.UpdatePanel();
+            this.upd2 = @__ctrl;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control29));
+            @__ctrl.ID = "upd2";
             return @__ctrl;
         }
     }

@@ -3,6 +3,201 @@ namespace ASP {
     
     public partial class attendancemod_studentondutydetails_aspx : global::AttendanceMOD_StudentOnDutyEntryDetailsNew, global::System.Web.IHttpHandler {
         
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnRemoveOdStudents() {
+            global::System.Web.UI.WebControls.Button control = new global::System.Web.UI.WebControls.Button();
+            btnRemoveOdStudents = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnRemoveOdStudents";
+            control.Text = "Remove Selected Students";
+            control.CssClass = "textbox textbox1";
+            control.Font.Bold = true;
+            control.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            control.Font.Names = new string[] { "Book Antiqua" };
+            control.Attributes["Style"] = "width: auto;\r\n                                                    height: auto;";
+            control.Visible = false;
+            control.Click += btnRemoveOdStudents_Click;
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Label __BuildControllblPurpose() {
+            global::System.Web.UI.WebControls.Label control = new global::System.Web.UI.WebControls.Label();
+            lblPurpose = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lblPurpose";
+            control.Text = "Purpose";
+            control.CssClass = "font";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnReasonSet() {
+            global::System.Web.UI.WebControls.Button control = new global::System.Web.UI.WebControls.Button();
+            btnReasonSet = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnReasonSet";
+            control.Text = "+";
+            control.CssClass = "textbox textbox1";
+            control.Font.Bold = true;
+            control.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            control.Font.Names = new string[] { "Book Antiqua" };
+            control.Attributes["Style"] = "display: none; width: auto; height: auto;";
+            control.Click += btnReasonSet_Click;
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlPurpose() {
+            global::System.Web.UI.WebControls.DropDownList control = new global::System.Web.UI.WebControls.DropDownList();
+            ddlPurpose = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlPurpose";
+            control.Attributes["onfocus"] = "display()";
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(250);
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnReasonDel() {
+            global::System.Web.UI.WebControls.Button control = new global::System.Web.UI.WebControls.Button();
+            btnReasonDel = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnReasonDel";
+            control.Text = "-";
+            control.CssClass = "textbox textbox1";
+            control.Font.Bold = true;
+            control.Font.Size = global::System.Web.UI.WebControls.FontUnit.Medium;
+            control.Font.Names = new string[] { "Book Antiqua" };
+            control.Attributes["Style"] = "display: none; width: auto; height: auto;";
+            control.Click += btnReasonDel_Click;
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Label __BuildControllblAttendanceOption() {
+            global::System.Web.UI.WebControls.Label control = new global::System.Web.UI.WebControls.Label();
+            lblAttendanceOption = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lblAttendanceOption";
+            control.Text = "Attendance Option";
+            control.CssClass = "font";
+            return control;
+        }
+        
+        private void BuildAttendanceOptionItems(global::System.Web.UI.WebControls.ListItemCollection items) {
+            items.Add(new global::System.Web.UI.WebControls.ListItem { Text = "OD", Value = "OD" });
+            items.Add(new global::System.Web.UI.WebControls.ListItem { Text = "SOD", Value = "SOD" });
+            items.Add(new global::System.Web.UI.WebControls.ListItem { Text = "NSS", Value = "NSS" });
+            items.Add(new global::System.Web.UI.WebControls.ListItem { Text = "NCC", Value = "NCC" });
+        }
+        
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlAttendanceOption() {
+            global::System.Web.UI.WebControls.DropDownList control = new global::System.Web.UI.WebControls.DropDownList();
+            ddlAttendanceOption = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlAttendanceOption";
+            BuildAttendanceOptionItems(control.Items);
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(80);
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Label __BuildControllblFromDateOD() {
+            global::System.Web.UI.WebControls.Label control = new global::System.Web.UI.WebControls.Label();
+            lblFromDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lblFromDateOD";
+            control.Text = "From Date";
+            control.CssClass = "font";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxtFromDateOD() {
+            global::System.Web.UI.WebControls.TextBox control = new global::System.Web.UI.WebControls.TextBox();
+            txtFromDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txtFromDateOD";
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(80);
+            return control;
+        }
+        
+        private global::AjaxControlToolkit.CalendarExtender __BuildControlcalExtFromDateOD() {
+            global::AjaxControlToolkit.CalendarExtender control = new global::AjaxControlToolkit.CalendarExtender();
+            calExtFromDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "calExtFromDateOD";
+            control.Format = "dd/MM/yyyy";
+            control.TargetControlID = "txtFromDateOD";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Label __BuildControllblToDateOD() {
+            global::System.Web.UI.WebControls.Label control = new global::System.Web.UI.WebControls.Label();
+            lblToDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lblToDateOD";
+            control.Text = "To Date";
+            control.CssClass = "font";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.TextBox __BuildControltxtToDateOD() {
+            global::System.Web.UI.WebControls.TextBox control = new global::System.Web.UI.WebControls.TextBox();
+            txtToDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txtToDateOD";
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(80);
+            return control;
+        }
+        
+        private global::AjaxControlToolkit.CalendarExtender __BuildControlcalExtToDateOD() {
+            global::AjaxControlToolkit.CalendarExtender control = new global::AjaxControlToolkit.CalendarExtender();
+            calExtToDateOD = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "calExtToDateOD";
+            control.Format = "dd/MM/yyyy";
+            control.TargetControlID = "txtToDateOD";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.Label __BuildControllblOutTime() {
+            global::System.Web.UI.WebControls.Label control = new global::System.Web.UI.WebControls.Label();
+            lblOutTime = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lblOutTime";
+            control.Text = "Out Time";
+            control.CssClass = "font";
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlOutTimeHr() {
+            global::System.Web.UI.WebControls.DropDownList control = new global::System.Web.UI.WebControls.DropDownList();
+            ddlOutTimeHr = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlOutTimeHr";
+            control.AutoPostBack = true;
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(45);
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.DropDownList __BuildControlddlOutTimeMM() {
+            global::System.Web.UI.WebControls.DropDownList control = new global::System.Web.UI.WebControls.DropDownList();
+            ddlOutTimeMM = control;
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlOutTimeMM";
+            control.AutoPostBack = true;
+            control.CssClass = "font";
+            control.Width = global::System.Web.UI.WebControls.Unit.Pixel(45);
+            return control;
+        }
+        
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control83() {
+            return new global::System.Web.UI.WebControls.ListItem { Text = "AM", Value = "AM" };
+        }
+        
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control84() {
+            return new global::System.Web.UI.WebControls.ListItem { Text = "PM", Value = "PM" };
+        }
+        
         private void BuildOutTimeSessItems(global::System.Web.UI.WebControls.ListItemCollection items) {
             items.Add(__BuildControl__control83());
             items.Add(__BuildControl__control84());
