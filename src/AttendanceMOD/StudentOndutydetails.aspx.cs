@@ -37,6 +37,14 @@ public partial class AttendanceMOD_StudentOnDutyEntryDetailsNew : System.Web.UI.
 
     private ListControl[] WindowClass { get { return new ListControl[] { ddlCollegeOD, ddlBatchOD, ddlDegreeOD, ddlBranchOD, ddlSemOD, ddlSecOD }; } }
 
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        // Mono lists an UpdatePanel nested in a refreshed one among the panels to refresh, which the browser's script cannot find
+        // when the nested one was hidden before: refreshed with its parent anyway, it need not refresh on its own.
+        foreach (UpdatePanel panel in new[] { UpnlSec, UPGo, UPAdd, UPExcel, UPPrint, Upanel6, Upanel7, UPpopclose, upd2, UpdatePanel3 })
+            panel.UpdateMode = UpdatePanelUpdateMode.Conditional;
+    }
+
     protected void Page_Load(object sender, EventArgs e)
     {
         Printcontrol.Visible = false;
