@@ -24,7 +24,7 @@ public class WebForm
             Dictionary<string, string> a = Attributes(input.Value);
             string type = a.ContainsKey("type") ? a["type"] : "text";
             if (a.ContainsKey("name") && type != "submit" && (type == "hidden" || type == "text" || a.ContainsKey("checked")))
-                Fields[a["name"]] = a.ContainsKey("value") ? a["value"] : "on";
+                Fields[a["name"]] = a.ContainsKey("value") ? a["value"] : type == "text" ? "" : "on";
         }
         foreach (Match select in Regex.Matches(Html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
         {
@@ -102,10 +102,10 @@ public class WebForm
         return Regex.Matches(Element(id), "<option [^>]*>([^<]*)</option>").Cast<Match>().Select(m => HttpUtility.HtmlDecode(m.Groups[1].Value)).ToList();
     }
 
-    /// <summary>The rows of a grid, each as its cells' texts.</summary>
+    /// <summary>The rows of a grid (null: of the whole response), each as its cells' texts.</summary>
     public List<string[]> Rows(string id)
     {
-        return Regex.Matches(Element(id) ?? "", "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
+        return Regex.Matches(id == null ? Html : Element(id) ?? "", "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
             .Select(row => Regex.Matches(row.Groups[1].Value, "<t[dh][^>]*>(.*?)</t[dh]>", RegexOptions.Singleline).Cast<Match>()
                 .Select(cell => HttpUtility.HtmlDecode(Regex.Replace(Regex.Replace(cell.Groups[1].Value, "<[^>]*>", " "), "\\s+", " ")).Trim()).ToArray())
             .ToList();
