@@ -563,9 +563,12 @@ public partial class AttendanceMOD_StudentOnDutyEntryDetailsNew : System.Web.UI.
 
     private void BindHours()
     {
-        cblHours.Items.Clear();
-        for (int h = 1; h <= ClassDay()[0]; h++)
-            cblHours.Items.Add(h.ToString());
+        // the items are kept, not cleared and added again: under Mono the checks of items added after a Clear are lost on the next postback
+        int hours = ClassDay()[0];
+        while (cblHours.Items.Count > hours)
+            cblHours.Items.RemoveAt(hours);
+        while (cblHours.Items.Count < hours)
+            cblHours.Items.Add((cblHours.Items.Count + 1).ToString());
         SetDayMode();
     }
 
