@@ -22,7 +22,7 @@ cat > "$run/nginx.conf" <<CONF
 worker_processes 1;
 pid $run/nginx.pid;
 error_log $run/error.log;
-events { worker_connections 64; }
+events { }
 http {
     access_log off;
     client_body_temp_path $run/body;
