@@ -708,8 +708,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ModalPopupExtender5";
-            @__ctrl.TargetControlID = "UpdateProgress4";
-            @__ctrl.PopupControlID = "UpdateProgress4";
+            @__ctrl.TargetControlID = "UpdateProgress5";
+            @__ctrl.PopupControlID = "UpdateProgress5";
             return @__ctrl;
         }
         
@@ -751,8 +751,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ModalPopupExtender6";
-            @__ctrl.TargetControlID = "UpdateProgress4";
-            @__ctrl.PopupControlID = "UpdateProgress4";
+            @__ctrl.TargetControlID = "UpdateProgress6";
+            @__ctrl.PopupControlID = "UpdateProgress6";
             return @__ctrl;
         }
     }
