@@ -1,5 +1,8 @@
+using System;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
 using Xunit;
 
 [Collection("page")]
@@ -52,6 +55,20 @@ public class SaveEditTests
         Entry().Set("gviewstudetails$ctl03$chkSelect", null).Click("btnPopSaveOD").Click("btnConfirmYes");
         Assert.Equal(7, host.Query("select * from od_entries").Rows.Count);
         Assert.Equal(2, host.Query("select * from special_attendance").Rows.Count);
+    }
+
+    [Fact]
+    public void SavesAtTheSameTimeEachMarkTheirOwnEntry()
+    {
+        // 100 users confirm at once, each the window of 23CS002 and 23CS003 on a day of 2027
+        ServicePointManager.DefaultConnectionLimit = 100;
+        WebForm entry = Entry();
+        WebForm[] pages = Enumerable.Range(0, 100).Select(day => new DateTime(2027, 1, 1).AddDays(day).ToString("dd/MM/yyyy"))
+            .Select(date => entry.Set("txtFromDateOD", date).Set("txtToDateOD", date).Click("btnPopSaveOD")).ToArray();
+        Task.WaitAll(pages.Select(page => Task.Factory.StartNew(() => page.Click("btnConfirmYes"), TaskCreationOptions.LongRunning)).ToArray());
+        Assert.Equal(200, host.Query("select * from od_entries where id > 4").Rows.Count);
+        Assert.Empty(host.Query("select id from od_entries e where (select count(*) from attendance a where a.roll_no = e.roll_no and a.date = e.from_date) <> 2 and id > 4")
+            .Rows.Cast<DataRow>().Select(row => row[0]));
     }
 
     [Fact]

@@ -40,10 +40,15 @@ public static class DAccess
         }
     }
 
-    /// <summary>Runs a statement whose parameters are @p0, @p1, ... in the order of args; returns the rows it changed.</summary>
+    /// <summary>Runs statements whose parameters are @p0, @p1, ... in the order of args, as one transaction; returns the rows they changed.</summary>
     public static int Execute(string sql, params object[] args)
     {
         using (SqliteConnection con = Open())
-            return Command(con, sql, args).ExecuteNonQuery();
+        using (SqliteTransaction transaction = con.BeginTransaction())
+        {
+            int changed = Command(con, sql, args).ExecuteNonQuery();
+            transaction.Commit();
+            return changed;
+        }
     }
 }
