@@ -17,7 +17,16 @@ public static class DAccess
         SqliteConnection con = new SqliteConnection("Data Source=" + file);
         con.Open();
         if (isNew)
-            Command(con, File.ReadAllText(HttpRuntime.AppDomainAppPath + "App_Data/schema.sql"), new object[0]).ExecuteNonQuery();
+            try
+            {
+                Command(con, File.ReadAllText(HttpRuntime.AppDomainAppPath + "App_Data/schema.sql"), new object[0]).ExecuteNonQuery();
+            }
+            catch
+            {
+                con.Dispose();
+                File.Delete(file);
+                throw;
+            }
         return con;
     }
 
