@@ -193,7 +193,6 @@ namespace ASP {
         
         public void __DataBinding__control34(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("sno"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -211,7 +210,6 @@ namespace ASP {
         
         public void __DataBinding__control35(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("snotag"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -229,7 +227,6 @@ namespace ASP {
         
         public void __DataBinding__control36(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("snonote"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -247,7 +244,6 @@ namespace ASP {
         
         public void __DataBinding__control37(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("snovalue"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -297,7 +293,6 @@ namespace ASP {
         
         public void __DataBinding__control40(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Roll No"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -315,7 +310,6 @@ namespace ASP {
         
         public void __DataBinding__control41(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Rolltag"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -333,7 +327,6 @@ namespace ASP {
         
         public void __DataBinding__control42(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Rollnote"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -351,7 +344,6 @@ namespace ASP {
         
         public void __DataBinding__control43(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Rollvalue"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -404,7 +396,6 @@ namespace ASP {
         
         public void __DataBinding__control46(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Reg No"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -422,7 +413,6 @@ namespace ASP {
         
         public void __DataBinding__control47(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Regtag"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -440,7 +430,6 @@ namespace ASP {
         
         public void __DataBinding__control48(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Regnote"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -458,7 +447,6 @@ namespace ASP {
         
         public void __DataBinding__control49(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Regvalue"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -511,7 +499,6 @@ namespace ASP {
         
         public void __DataBinding__control52(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Admission No"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -529,7 +516,6 @@ namespace ASP {
         
         public void __DataBinding__control53(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Admissiontag"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -547,7 +533,6 @@ namespace ASP {
         
         public void __DataBinding__control54(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Admissionnote"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -565,7 +550,6 @@ namespace ASP {
         
         public void __DataBinding__control55(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Admissionvalue"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -616,7 +600,6 @@ namespace ASP {
         
         public void __DataBinding__control58(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Student Name"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -634,7 +617,6 @@ namespace ASP {
         
         public void __DataBinding__control59(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Studenttag"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
@@ -652,7 +634,6 @@ namespace ASP {
         
         public void __DataBinding__control60(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             target.Text = System.Convert.ToString(this.Eval("Studentnote"), System.Globalization.CultureInfo.CurrentCulture);
         }
         

@@ -78,7 +78,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
     
     public void __DataBinding__control10(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
         @__ctrl.Text = System.Convert.ToString(this.Eval("SNotag"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
@@ -96,7 +95,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
     
     public void __DataBinding__control11(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
         @__ctrl.Text = System.Convert.ToString(this.Eval("SNonote"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
@@ -114,7 +112,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
     
     public void __DataBinding__control12(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
         @__ctrl.Text = System.Convert.ToString(this.Eval("Rolltag"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
@@ -132,7 +129,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
     
     public void __DataBinding__control13(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
         @__ctrl.Text = System.Convert.ToString(this.Eval("Rollnote"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
@@ -150,7 +146,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
     
     public void __DataBinding__control14(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-        System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
         @__ctrl.Text = System.Convert.ToString(this.Eval("outtmetag"), System.Globalization.CultureInfo.CurrentCulture);
     }
     
@@ -161,35 +156,30 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         
         System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControl__control10();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         
         System.Web.UI.WebControls.Label __ctrl2 = this.__BuildControl__control11();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl2);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         
         System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControl__control12();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl3);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         
         System.Web.UI.WebControls.Label __ctrl4 = this.__BuildControl__control13();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl4);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         
         System.Web.UI.WebControls.Label __ctrl5 = this.__BuildControl__control14();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl5);
         
@@ -238,14 +228,12 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        <center>\r\n                                                            "));
         
         System.Web.UI.WebControls.CheckBox __ctrl1 = this.__BuildControl__control17();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
         
         System.Web.UI.WebControls.CheckBox __ctrl2 = this.__BuildControl__control18();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl2);
         
@@ -378,7 +366,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
         
         System.Web.UI.WebControls.Button __ctrl1 = this.__BuildControlbtnExportExcel();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
@@ -458,21 +445,18 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
         
         System.Web.UI.WebControls.Button __ctrl1 = this.__BuildControlbtnPrintPDF();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
         
         usercontrols_newprintmaster_ascx __ctrl2 = this.__BuildControlPrintcontrol();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl2);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
         
         usercontrols_printmaster_ascx __ctrl3 = this.__BuildControlPrintcontrol1();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl3);
         
@@ -521,7 +505,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                    "));
         
         System.Web.UI.WebControls.Button __ctrl1 = this.__BuildControlbtnOnDutyUpdate();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
@@ -536,7 +519,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                "));
         
         System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControldivUpdateOD();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
@@ -585,7 +567,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                    "));
         
         System.Web.UI.WebControls.Button __ctrl1 = this.__BuildControlbtnOnDutyDelete();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
@@ -600,7 +581,6 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                "));
         
         System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1 = this.__BuildControldivDeleteOD();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
@@ -628,14 +608,12 @@ public partial class attendancemod_studentondutydetails_aspx : global::Attendanc
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <table>\r\n                                                <tr>\r\n                                                    <td>\r\n                                                        "));
         
         System.Web.UI.UpdatePanel __ctrl1 = this.__BuildControlUpanel6();
-        System.Web.UI.TemplateControl parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl1);
         
         __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                                                    <td>\r\n                                                        "));
         
         System.Web.UI.UpdatePanel __ctrl2 = this.__BuildControlUpanel7();
-        parentTemplate = this;
         
         __parser.AddParsedSubObject(__ctrl2);
         
