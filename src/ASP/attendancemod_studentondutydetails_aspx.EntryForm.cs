@@ -190,17 +190,17 @@ namespace ASP {
             return control;
         }
         
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control83() {
+        private global::System.Web.UI.WebControls.ListItem BuildOutTimeAmItem() {
             return new global::System.Web.UI.WebControls.ListItem { Text = "AM", Value = "AM" };
         }
         
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control84() {
+        private global::System.Web.UI.WebControls.ListItem BuildOutTimePmItem() {
             return new global::System.Web.UI.WebControls.ListItem { Text = "PM", Value = "PM" };
         }
         
         private void BuildOutTimeSessItems(global::System.Web.UI.WebControls.ListItemCollection items) {
-            items.Add(__BuildControl__control83());
-            items.Add(__BuildControl__control84());
+            items.Add(BuildOutTimeAmItem());
+            items.Add(BuildOutTimePmItem());
         }
         
         private global::System.Web.UI.WebControls.DropDownList __BuildControlddlOutTimeSess() {
