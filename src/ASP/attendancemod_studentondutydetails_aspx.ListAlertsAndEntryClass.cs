@@ -20,7 +20,7 @@ namespace ASP {
             this.divMainContents = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divMainContents";
-            this.divMainContents.Visible = false;
+            @__ctrl.Visible = false;
             @__ctrl.Attributes["style"] = "margin: 0px; margin-bottom: 5px;\r\n                    margin-top: 10px;";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
@@ -211,7 +211,7 @@ namespace ASP {
             this.divPopAlert = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divPopAlert";
-            this.divPopAlert.Visible = false;
+            @__ctrl.Visible = false;
             @__ctrl.Attributes["style"] = "height: 400em; z-index: 2000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0%;\r\n                    left: 0%;";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
@@ -363,7 +363,7 @@ namespace ASP {
             this.divConfirmShow = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "divConfirmShow";
-            this.divConfirmShow.Visible = false;
+            @__ctrl.Visible = false;
             @__ctrl.Attributes["style"] = "height: 300em; z-index: 2000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0%;\r\n                    left: 0%;";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             
