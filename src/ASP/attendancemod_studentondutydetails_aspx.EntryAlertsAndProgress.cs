@@ -35,9 +35,6 @@ namespace ASP {
                                         <td>
                                             <br />
                                             <center>
-                                                <asp:Button ID=""btnODPopAlertClose"" runat=""server"" CssClass="" textbox btn2"" Font-Bold=""true""
-                                                    Font-Size=""Medium"" Font-Names=""Book Antiqua"" Style=""height: auto; width: auto;""
-                                                    Text=""Ok"" agr=""lol"" />
                                             </center>
                                             <center>
                                                 <br />."));
@@ -178,12 +175,7 @@ namespace ASP {
                                         <td>
                                             <br />
                                             <center>
-                                                <asp:Button ID=""btnConfirmYes"" runat=""server"" CssClass="" textbox btn1 textbox1""
-                                                    Font-Bold=""true"" Font-Size=""Medium"" Font-Names=""Book Antiqua"" Style=""height: auto;
-                                                    width: auto;"" Text=""Yes"" agr=""lol"" />
-                                                &nbsp;&nbsp;<asp:Button ID=""btnConfirmNo"" runat=""server"" CssClass="" textbox btn1 textbox1""
-                                                    Font-Bold=""true"" Font-Size=""Medium"" Font-Names=""Book Antiqua"" Style=""height: auto;
-                                                    width: auto;"" Text=""No"" agr=""lol"" />
+                                                &nbsp;&nbsp;
                                             </center>
                                             <center>
                                                 <br />."));
